@@ -61,9 +61,9 @@ namespace valbeDor.UI {
 
         #endregion
 
-        static Settings Settings {
+        static AppProperties.Settings Settings {
             get {
-                return Settings.Default;
+                return AppProperties.Settings.Default;
             }
         }
     }

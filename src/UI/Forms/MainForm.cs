@@ -161,7 +161,7 @@ namespace valbeDor.UI.Forms
             if (ReportRequested != null) {
                 // DateTime.Today is read at click time, so the period always covers the current
                 // date.
-                ReportRequested(this, new TimePeriodEventArgs(new Day(DateTime.Today)));
+                ReportRequested(this, new TimePeriodEventArgs(new Logic.Day(DateTime.Today)));
                 }
             }
 
@@ -242,8 +242,8 @@ namespace valbeDor.UI.Forms
             get { return smartSuggestControl; }
             }
 
-        private Settings Settings {
-            get { return Settings.Default; }
+        private AppProperties.Settings Settings {
+            get { return AppProperties.Settings.Default; }
             }
 
         #endregion

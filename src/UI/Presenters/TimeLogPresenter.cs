@@ -45,6 +45,9 @@ namespace valbeDor.UI.Presenters
         protected override void InitModel()
         {
             _timeLog = TimeLog.GetTimeLog();
+            // The startup setting begins the day as the program starts.
+            if (Settings.Startup_BeginDay && !_timeLog.HasAlreadyStartedWorking)
+                _timeLog.StartTracking();
         }
 
         protected override void InitView()

@@ -46,7 +46,7 @@ namespace valbeDor.UI.UserControls
 
         #region private properties
 
-        private Settings Settings { get { return Settings.Default; } }
+        private AppProperties.Settings Settings { get { return AppProperties.Settings.Default; } }
 
         #endregion
 
@@ -285,7 +285,7 @@ namespace valbeDor.UI.UserControls
 
         public void ToggleSmartSuggest(bool on)
         {
-            btbCurTask.ButtonVisible = this.Settings.SmartSuggest_Enabled;
+            btbCurTask.ButtonVisible = on;
         }
 
         #endregion

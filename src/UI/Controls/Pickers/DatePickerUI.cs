@@ -72,7 +72,7 @@ namespace valbeDor.UI.Controls.Pickers
             ITimePeriod tp = curVal.TimePeriod;
             // Any period type other than Day, Week or Month leaves the previous picker selected,
             // and it is shown again below.
-            if (tp is Day)
+            if (tp is Logic.Day)
                 this.picker = this.dayPicker;
             else if (tp is Week)
                 this.picker = this.weekPicker;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using valbeDor.AppProperties;
 
 using valbeDor.Logic;
-using ZuneUI;
 
 namespace valbeDor.UI.Controls.Pickers
 {
@@ -130,7 +129,7 @@ namespace valbeDor.UI.Controls.Pickers
             }
             else
             {
-                OnDown(new Day(week.Begin));
+                OnDown(new Logic.Day(week.Begin));
             }
         }
 

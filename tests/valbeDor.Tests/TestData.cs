@@ -1,0 +1,52 @@
+using System;
+using System.IO;
+using System.Reflection;
+using valbeDor.Helpers;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace valbeDor.Tests
+{
+    /// <summary>
+    /// Points the data folder, the settings and the mail outbox at a folder of the test run's
+    /// own, and empties it before each test.
+    /// </summary>
+    static class TestData
+    {
+        internal static readonly string Home = Path.Combine(Path.GetTempPath(), "valbeDor.Tests");
+
+        static TestData()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, "config"));
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Home, "data"));
+            Environment.SetEnvironmentVariable("VALBEDOR_OUTBOX", Path.Combine(Home, "outbox"));
+        }
+
+        internal static void Reset()
+        {
+            if (Directory.Exists(DataFolder.Root))
+                Directory.Delete(DataFolder.Root, true);
+            if (Directory.Exists(Path.Combine(Home, "outbox")))
+                Directory.Delete(Path.Combine(Home, "outbox"), true);
+            AppProperties.Settings.Default.Reset();
+            Tasks.TimeLog.GetTimeLog().Refresh();
+        }
+
+        /// <summary>
+        /// A private field of a form or control, such as one of its designer's controls.
+        /// </summary>
+        internal static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Calls a protected On... method of a control, as the user's input would.
+        /// </summary>
+        internal static void Raise(object control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+    }
+}
