@@ -46,11 +46,6 @@ namespace Manina.Windows.Forms
 
         internal ImageListViewItemCollection(ImageListView owner) { _owner = owner; }
 
-        public void Add(string fileName)
-        {
-            Add(new ImageListViewItem(fileName));
-        }
-
         protected override void InsertItem(int index, ImageListViewItem item)
         {
             base.InsertItem(index, item);
@@ -212,10 +207,8 @@ namespace Manina.Windows.Forms
                     new Rectangle(cell.X, cell.Bottom - PADDING - HeaderFont.Height, cell.Width, HeaderFont.Height),
                     item.IsSelected ? SystemColors.HighlightText : ForeColor);
             }
-            if (BorderStyle == BorderStyle.FixedSingle)
+            if (BorderStyle != BorderStyle.None)
                 ControlPaint.DrawBorder(e.Graphics, ClientRectangle, Color.Gray, ButtonBorderStyle.Solid);
-            else if (BorderStyle == BorderStyle.Fixed3D)
-                ControlPaint.DrawBorder3D(e.Graphics, ClientRectangle);
         }
 
         /// <summary>

@@ -45,7 +45,8 @@ namespace valbeDor.Tests
 
         public void Dispose()
         {
-            _form.Dispose();
+            if (_form != null)
+                _form.Dispose();
         }
 
         static void Log(string title, DateTime start, int minutes)

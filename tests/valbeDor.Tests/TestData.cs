@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Configuration;
 using System.IO;
 using System.Reflection;
 using valbeDor.Helpers;
@@ -14,7 +16,7 @@ namespace valbeDor.Tests
     /// </summary>
     static class TestData
     {
-        internal static readonly string Home = Path.Combine(Path.GetTempPath(), "valbeDor.Tests");
+        internal static readonly string Home = Path.Combine(Path.GetTempPath(), "valbeDor.Tests." + Guid.NewGuid());
 
         static TestData()
         {
@@ -29,7 +31,12 @@ namespace valbeDor.Tests
                 Directory.Delete(DataFolder.Root, true);
             if (Directory.Exists(Path.Combine(Home, "outbox")))
                 Directory.Delete(Path.Combine(Home, "outbox"), true);
-            AppProperties.Settings.Default.Reset();
+            // Each default is set and saved through Settings.Save, which waits for a save that a
+            // test's settings presenter may still be making on the thread pool.
+            var settings = AppProperties.Settings.Default;
+            foreach (SettingsProperty p in settings.Properties)
+                settings[p.Name] = TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString((string)p.DefaultValue);
+            settings.Save();
             Tasks.TimeLog.GetTimeLog().Refresh();
         }
 

@@ -26,7 +26,7 @@ namespace valbeDor.UI.Controls
                 label.Click += delegate { textBox.Focus(); };
                 EventHandler update = delegate
                 {
-                    label.BackColor = textBox.BackColor;
+                    label.BackColor = textBox.Enabled ? textBox.BackColor : SystemColors.Control;
                     label.Visible = textBox.Text.Length == 0 && !textBox.Focused;
                 };
                 textBox.TextChanged += update;

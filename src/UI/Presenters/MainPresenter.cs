@@ -37,6 +37,7 @@ namespace valbeDor.UI.Presenters
         {
             _view.TimeLogView.HideView();
             _smartSuggestPresenter.RefreshView();
+            _smartSuggestPresenter.ToggleTaskAdding();
             _view.SmartSuggestView.ActivateView();
         }
 
@@ -44,6 +45,7 @@ namespace valbeDor.UI.Presenters
         {
             _view.SmartSuggestView.HideView();
             _timeLogPresenter.RefreshView();
+            _timeLogPresenter.ToggleTaskAdding();
             _view.TimeLogView.ActivateView();
         }
 

@@ -56,9 +56,9 @@ namespace valbeDor.UI.Presenters
         protected abstract Task AddNewTask(string taskTitle);
 
         /// <summary>
-        /// Tasks can be added once the day has begun.
+        /// Tasks can be added once the day has begun, in whichever view it was begun.
         /// </summary>
-        private void ToggleTaskAdding()
+        internal void ToggleTaskAdding()
         {
             if (TimeLog.GetTimeLog().HasAlreadyStartedWorking)
                 TodayView.EnableTaskAdding();

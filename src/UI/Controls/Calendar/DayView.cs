@@ -65,7 +65,7 @@ namespace valbeDor.UI.Controls.Calendar
         public DateTime StartDate { get; set; }
 
         /// <summary>
-        /// Setting it clears the selection and scrolls to the first appointment, or to 8:00.
+        /// Setting it clears the selection and scrolls to an hour before the first appointment, or to 8:00.
         /// </summary>
         internal IEnumerable<iAppointment> Appointments
         {
@@ -77,7 +77,7 @@ namespace valbeDor.UI.Controls.Calendar
                 SelectedAppointment = null;
                 Selection = SelectionType.None;
                 ActiveTool.Reset();
-                DateTime first = value.Any() ? value.Min(a => a.StartDate) : StartDate.AddHours(8);
+                DateTime first = value.Any() ? value.Min(a => a.StartDate).AddHours(-1) : StartDate.AddHours(8);
                 ScrollTo((int)(first - StartDate).TotalHours * HourHeight);
             }
         }

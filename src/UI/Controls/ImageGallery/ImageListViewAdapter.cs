@@ -46,10 +46,16 @@ namespace valbeDor.UI.Controls.ImageGallery
             Add(difference.Added);
         }
 
+        /// <summary>
+        /// Each file goes in its place in time order.
+        /// </summary>
         public void Add(string[] filenames)
         {
             foreach (string filename in filenames)
-                _imageList.Items.Add(filename);
+            {
+                int index = _imageList.Items.TakeWhile(i => i.FileName.CompareTo(filename) < 0).Count();
+                _imageList.Items.Insert(index, new ImageListViewItem(filename));
+            }
         }
 
         public void Remove(string[] filenames)
