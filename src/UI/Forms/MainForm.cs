@@ -215,6 +215,11 @@ namespace valbeDor.UI.Forms
 
         protected override void OnKeyUp(KeyEventArgs e) {
             base.OnKeyUp(e);
+            // Mono hands F1's help request to the focused control alone, so the form, which
+            // previews the keys, raises its own.
+            if (e.KeyCode == Keys.F1 && Type.GetType("Mono.Runtime") != null) {
+                OnHelpRequested(new HelpEventArgs(MousePosition));
+                }
             }
 
         protected override void OnHelpRequested(HelpEventArgs hevent) {
