@@ -19,21 +19,14 @@ namespace valbeDor.Tests
     public class ReportTests : IDisposable
     {
         static readonly DateTime Wednesday = new DateTime(2026, 12, 16);
-        readonly string _opened = Path.Combine(TestData.Home, "opened.txt");
+        readonly string _opened;
         ReportForm _form;
 
         public ReportTests()
         {
             TestData.Reset();
             // A fake xdg-open first on PATH notes the file it was asked to open.
-            string bin = Directory.CreateDirectory(Path.Combine(TestData.Home, "bin")).FullName;
-            string script = Path.Combine(bin, "xdg-open");
-            File.WriteAllText(script, "#!/bin/sh\necho \"$1\" > '" + _opened + ".tmp' && mv '" + _opened + ".tmp' '" + _opened + "'\n");
-            Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
-            string path = Environment.GetEnvironmentVariable("PATH");
-            if (!path.StartsWith(bin + ":"))
-                Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
-            File.Delete(_opened);
+            _opened = TestData.FakeProgram("xdg-open");
 
             Log("Mail", Wednesday.AddDays(-10).AddHours(9), 45);
             Log("Dev: code", Wednesday.AddDays(-1).AddHours(9), 60);
@@ -112,11 +105,8 @@ namespace valbeDor.Tests
 
         string Export(int item)
         {
-            File.Delete(_opened);
             TestData.Field<Control>(_form, "btnExport").ContextMenu.MenuItems[item].PerformClick();
-            for (int i = 0; i < 100 && !File.Exists(_opened); i++)
-                Thread.Sleep(50);
-            string path = File.ReadAllText(_opened).Trim();
+            string path = TestData.WaitForRun(_opened);
             Assert.Equal(DataFolder.GetFolder("Exports"), Path.GetDirectoryName(path));
             return path;
         }

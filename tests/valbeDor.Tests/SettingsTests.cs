@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using valbeDor.Reporting;
@@ -74,6 +76,22 @@ namespace valbeDor.Tests
                 string version = typeof(AboutForm).Assembly.GetName().Version.ToString();
                 Assert.Contains(version, TestData.Field<Label>(form, "lblVersion").Text);
                 Assert.Equal("valbeDor", TestData.Field<Label>(form, "lblProduct").Text);
+            }
+        }
+
+        [Fact]
+        public void HelpOpensTheGuideAndF1ItsMainWindowTopic()
+        {
+            string viewed = TestData.FakeProgram("viewer");
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", Path.Combine(TestData.Home, "bin", "viewer"));
+            using (var form = new MainForm())
+            {
+                form.Show();
+                TestData.Field<ContextMenu>(form, "menuService").MenuItems[4].PerformClick();
+                Assert.Equal("User Guide.chm", TestData.WaitForRun(viewed));
+
+                TestData.Raise(form, "OnKeyUp", new KeyEventArgs(Keys.F1));
+                Assert.Equal("User Guide.chm::/ch03.html", TestData.WaitForRun(viewed));
             }
         }
     }

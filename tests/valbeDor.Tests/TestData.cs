@@ -1,8 +1,10 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Configuration;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using valbeDor.Helpers;
 using Xunit;
 
@@ -54,6 +56,35 @@ namespace valbeDor.Tests
         internal static void Raise(object control, string method, EventArgs e)
         {
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>
+        /// Puts a script of that name first on PATH; it writes its arguments to the file returned.
+        /// </summary>
+        internal static string FakeProgram(string name)
+        {
+            string bin = Directory.CreateDirectory(Path.Combine(Home, "bin")).FullName;
+            string script = Path.Combine(bin, name);
+            string record = Path.Combine(Home, name + ".txt");
+            File.WriteAllText(script, "#!/bin/sh\necho \"$*\" > '" + record + ".tmp' && mv '" + record + ".tmp' '" + record + "'\n");
+            Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            if (!path.StartsWith(bin + ":"))
+                Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            File.Delete(record);
+            return record;
+        }
+
+        /// <summary>
+        /// Waits for a fake program to run and gives its arguments.
+        /// </summary>
+        internal static string WaitForRun(string record)
+        {
+            for (int i = 0; i < 100 && !File.Exists(record); i++)
+                Thread.Sleep(50);
+            string arguments = File.ReadAllText(record).Trim();
+            File.Delete(record);
+            return arguments;
         }
     }
 }
