@@ -44,11 +44,6 @@ namespace valbeDor.Tasks
             return state;
         }
 
-        public DateTime Day
-        {
-            get { return _day; }
-        }
-
         public bool HasAlreadyStartedWorking
         {
             get { return _begin != DateTime.MinValue; }

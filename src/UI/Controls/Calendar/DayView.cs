@@ -122,11 +122,6 @@ namespace valbeDor.UI.Controls.Calendar
             return (int)((time - StartDate).TotalMinutes * HourHeight / 60) - _scrollBar.Value;
         }
 
-        internal DateTime YToTime(int y)
-        {
-            return StartDate.AddMinutes((y + _scrollBar.Value) * 60.0 / HourHeight);
-        }
-
         /// <summary>
         /// The start of the slot under y.
         /// </summary>
