@@ -42,14 +42,21 @@ namespace valbeDor.Tests
             picked = null;
             MouseUp(Button(months, march), MouseButtons.Left);
             Assert.Null(picked);
-            Assert.Equal(new Week(march.Begin), ((PickerValue)ui.GetSelectedValue()).TimePeriod);
-            Assert.True(ui.Controls.OfType<WeekPicker>().Single().Visible);
+            var weeks = ui.Controls.OfType<WeekPicker>().Single();
+            var shownMonth = TestData.Field<RibbonMenuButton>(weeks, "btnYear");
+            Assert.Equal(march, shownMonth.Tag);
+            Assert.True(weeks.Visible);
             Assert.False(months.Visible);
 
             ui.SetSelectedValue(new PickerValue(new Day(new DateTime(2026, 3, 18))));
             var days = ui.Controls.OfType<DayPicker>().Single();
             TestData.Raise(Button(days, new Day(new DateTime(2026, 3, 30))), "OnClick", EventArgs.Empty);
             Assert.Equal(new Day(new DateTime(2026, 3, 30)), picked);
+
+            // December 2026 begins on a Tuesday: going up from the 3rd lists December's weeks.
+            ui.SetSelectedValue(new PickerValue(new Day(new DateTime(2026, 12, 3))));
+            TestData.Raise(TestData.Field<RibbonMenuButton>(days, "btnMonth"), "OnClick", EventArgs.Empty);
+            Assert.Equal(new Month(new DateTime(2026, 12, 1)), shownMonth.Tag);
         }
 
         [Fact]

@@ -13,7 +13,8 @@ namespace valbeDor.UI.Controls.Pickers
     public class DayPicker : System.Windows.Forms.UserControl, IPicker
     {
         /// <summary>
-        /// The shown day: its month is on the buttons and its week goes Up.
+        /// The shown day: its month is on the buttons and its week goes Up, or the month's first
+        /// Monday's week where the shown day's week begins in the month before.
         /// </summary>
         DateTime _day;
         RibbonMenuButton[] _buttons = new RibbonMenuButton[42];
@@ -75,7 +76,7 @@ namespace valbeDor.UI.Controls.Pickers
         private void btnMonth_Click(object sender, EventArgs e)
         {
             if (Up != null)
-                Up(this, new PickerValueEventArgs(new Week(_day)));
+                Up(this, new PickerValueEventArgs(new Week(_day.AddDays(Math.Max(0, 7 - _day.Day)))));
         }
 
         /// <summary>

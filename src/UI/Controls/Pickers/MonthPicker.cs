@@ -54,7 +54,8 @@ namespace valbeDor.UI.Controls.Pickers
             }
             else if (Down != null)
             {
-                Down(this, new PickerValueEventArgs(new Week(month.Begin)));
+                // The month's first Monday begins the first week that WeekPicker shows in this month.
+                Down(this, new PickerValueEventArgs(new Week(month.Begin.AddDays(6))));
             }
         }
 
