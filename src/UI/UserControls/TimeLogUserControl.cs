@@ -96,8 +96,8 @@ namespace valbeDor.UI.UserControls
 
         private void EnforcePadding()
         {
-            // Padding is enforced only when smart suggest is enabled.
-            if (this.Settings.SmartSuggest_Enabled)
+            // Padding is enforced only while the smart suggest button shows.
+            if (btbCurTask.ButtonVisible)
             {
                 btbCurTask.EnforcePadding();
             }
