@@ -44,12 +44,6 @@ namespace valbeDor.UI.UserControls
 
         #endregion
 
-        #region private properties
-
-        private AppProperties.Settings Settings { get { return AppProperties.Settings.Default; } }
-
-        #endregion
-
         #region private methods
 
         private void InitializeControls()
