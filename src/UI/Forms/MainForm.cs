@@ -61,10 +61,10 @@ namespace valbeDor.UI.Forms
             MenuItem mnuEdit = new MenuItem();
             MenuItem mnuSeparatorService1 = new MenuItem();
             MenuItem mnuSettings = new MenuItem();
-            MenuItem mnuMenuItem10 = new MenuItem();
+            MenuItem mnuSeparatorService2 = new MenuItem();
             MenuItem mnuHelp = new MenuItem();
             MenuItem mnuAbout = new MenuItem();
-            MenuItem mnuMenuItem14 = new MenuItem();
+            MenuItem mnuSeparatorService3 = new MenuItem();
             MenuItem mnuExit = new MenuItem();
 
             mnuEdit.Index = 0;
@@ -78,8 +78,8 @@ namespace valbeDor.UI.Forms
             mnuSettings.Text = "Settings";
             mnuSettings.Click += mnuSettings_Click;
 
-            mnuMenuItem10.Index = 3;
-            mnuMenuItem10.Text = "-";
+            mnuSeparatorService2.Index = 3;
+            mnuSeparatorService2.Text = "-";
 
             mnuHelp.Index = 4;
             mnuHelp.Text = "Help";
@@ -89,8 +89,8 @@ namespace valbeDor.UI.Forms
             mnuAbout.Text = "About...";
             mnuAbout.Click += mnuAbout_Click;
 
-            mnuMenuItem14.Index = 6;
-            mnuMenuItem14.Text = "-";
+            mnuSeparatorService3.Index = 6;
+            mnuSeparatorService3.Text = "-";
 
             mnuExit.Index = 7;
             mnuExit.Text = "Exit";
@@ -99,9 +99,9 @@ namespace valbeDor.UI.Forms
             menuService.MenuItems.AddRange(new []
                                                {mnuEdit, mnuSeparatorService1,
                                                 mnuSettings,
-                                                mnuMenuItem10,
+                                                mnuSeparatorService2,
                                                 mnuHelp,
-                                                mnuAbout, mnuMenuItem14,
+                                                mnuAbout, mnuSeparatorService3,
                                                 mnuExit});
             }
 
