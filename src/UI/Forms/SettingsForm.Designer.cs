@@ -234,7 +234,7 @@ namespace valbeDor.UI.Forms
             this.btnStartup.Text = "Startup";
             this.btnStartup.Title = "";
             this.btnStartup.UseVisualStyleBackColor = false;
-            this.btnStartup.Click += new System.EventHandler(this.btnGeneral_Click);
+            this.btnStartup.Click += new System.EventHandler(this.btnStartup_Click);
             // 
             // multiPane
             // 

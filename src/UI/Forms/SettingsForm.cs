@@ -56,10 +56,7 @@ namespace valbeDor.UI.Forms
             emailControl.SyncSettings();
         }
 
-        /// <summary>
-        /// btnStartup is wired to this handler, and page1 holds startupControl.
-        /// </summary>
-        private void btnGeneral_Click(object sender, EventArgs e)
+        private void btnStartup_Click(object sender, EventArgs e)
         {
             multiPane.SelectedPage = page1;
         }
