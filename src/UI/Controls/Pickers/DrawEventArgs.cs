@@ -22,12 +22,9 @@ namespace valbeDor.UI.Controls.Pickers {
         private System.Drawing.Graphics graphics;
         private System.Drawing.Rectangle iconRectangle;
 
-        /// <summary>
-        /// The second argument is stored and exposed as IconRectangle, whatever its parameter name.
-        /// </summary>
-        public DrawIconEventArgs(System.Drawing.Graphics graphics, System.Drawing.Rectangle textRectangle) {
+        public DrawIconEventArgs(System.Drawing.Graphics graphics, System.Drawing.Rectangle iconRectangle) {
             this.graphics = graphics;
-            this.iconRectangle = textRectangle;
+            this.iconRectangle = iconRectangle;
         }
 
         public System.Drawing.Graphics Graphics { get { return graphics; } }
