@@ -43,7 +43,7 @@ namespace valbeDor.Tests
             MouseUp(Button(months, march), MouseButtons.Left);
             Assert.Null(picked);
             var weeks = ui.Controls.OfType<WeekPicker>().Single();
-            var shownMonth = TestData.Field<RibbonMenuButton>(weeks, "btnYear");
+            var shownMonth = TestData.Field<RibbonMenuButton>(weeks, "btnMonth");
             Assert.Equal(march, shownMonth.Tag);
             Assert.True(weeks.Visible);
             Assert.False(months.Visible);

@@ -73,12 +73,12 @@ namespace valbeDor.UI.Controls.Pickers
         }
 
         ///<summary>
-        ///Populate the Year number in the widget
+        ///Populate the month in the widget
         ///</summary>
-        void SetYear()
+        void SetMonth()
         {
-            this.btnYear.Text = String.Format("{0:MMM yyyy}", _startOfMonth);
-            this.btnYear.Tag = new Month(_startOfMonth);
+            this.btnMonth.Text = String.Format("{0:MMM yyyy}", _startOfMonth);
+            this.btnMonth.Tag = new Month(_startOfMonth);
         }
 
         ///<summary>
@@ -87,7 +87,7 @@ namespace valbeDor.UI.Controls.Pickers
         void UpdatePicker()
         {
             SetWeeks();
-            SetYear();
+            SetMonth();
         }
 
         private void OnUp(Logic.ITimePeriod timePeriod)
@@ -133,7 +133,7 @@ namespace valbeDor.UI.Controls.Pickers
             }
         }
 
-        private void btnYear_MouseClick(object sender, MouseEventArgs e)
+        private void btnMonth_MouseClick(object sender, MouseEventArgs e)
         {
             Logic.Month month = (Logic.Month)((RibbonMenuButton)sender).Tag;
 
@@ -183,7 +183,7 @@ namespace valbeDor.UI.Controls.Pickers
             _endOfMonth = _startOfMonth.AddMonths(1).AddDays(-1);
 
             SetWeeks();
-            SetYear();
+            SetMonth();
         }
 
         #endregion
@@ -219,7 +219,7 @@ namespace valbeDor.UI.Controls.Pickers
             this.btnWeek1 = new RibbonMenuButton();
             this.btnWeek4 = new RibbonMenuButton();
             this.pnlWeek = new System.Windows.Forms.Panel();
-            this.btnYear = new RibbonMenuButton();
+            this.btnMonth = new RibbonMenuButton();
             this.btnForward = new RibbonMenuButton();
             this.btnBack = new RibbonMenuButton();
             this.tblWeek.SuspendLayout();
@@ -436,7 +436,7 @@ namespace valbeDor.UI.Controls.Pickers
             // 
             // pnlWeek
             // 
-            this.pnlWeek.Controls.Add(this.btnYear);
+            this.pnlWeek.Controls.Add(this.btnMonth);
             this.pnlWeek.Controls.Add(this.btnForward);
             this.pnlWeek.Controls.Add(this.tblWeek);
             this.pnlWeek.Controls.Add(this.btnBack);
@@ -446,35 +446,35 @@ namespace valbeDor.UI.Controls.Pickers
             this.pnlWeek.Size = new System.Drawing.Size(162, 160);
             this.pnlWeek.TabIndex = 6;
             // 
-            // btnYear
+            // btnMonth
             // 
-            this.btnYear.Arrow = RibbonMenuButton.RibbonArrow.None;
-            this.btnYear.BackColor = System.Drawing.Color.Transparent;
-            this.btnYear.BaseColor = System.Drawing.Color.Transparent;
-            this.btnYear.BaseStrokeColor = System.Drawing.Color.Transparent;
-            this.btnYear.FlatAppearance.BorderSize = 0;
-            this.btnYear.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnYear.ImageLocation = RibbonMenuButton.RibbonImageLocation.Top;
-            this.btnYear.ImageOffset = 0;
-            this.btnYear.IsPressed = false;
-            this.btnYear.KeepPress = false;
-            this.btnYear.Location = new System.Drawing.Point(48, 8);
-            this.btnYear.MaxImageSize = new System.Drawing.Point(0, 0);
-            this.btnYear.MenuPos = new System.Drawing.Point(0, 0);
-            this.btnYear.Name = "btnYear";
-            this.btnYear.OnColor = System.Drawing.Color.FromArgb(255, 214, 78);
-            this.btnYear.OnStrokeColor = System.Drawing.Color.FromArgb(196, 177, 118);
-            this.btnYear.PressColor = System.Drawing.Color.FromArgb(255, 128, 0);
-            this.btnYear.PressStrokeColor = System.Drawing.Color.FromArgb(128, 64, 0);
-            this.btnYear.Radius = 6;
-            this.btnYear.Size = new System.Drawing.Size(70, 16);
-            this.btnYear.SplitButton = false;
-            this.btnYear.SplitDistance = 0;
-            this.btnYear.TabIndex = 3;
-            this.btnYear.Text = "Year";
-            this.btnYear.Title = "";
-            this.btnYear.UseVisualStyleBackColor = true;
-            this.btnYear.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnYear_MouseClick);
+            this.btnMonth.Arrow = RibbonMenuButton.RibbonArrow.None;
+            this.btnMonth.BackColor = System.Drawing.Color.Transparent;
+            this.btnMonth.BaseColor = System.Drawing.Color.Transparent;
+            this.btnMonth.BaseStrokeColor = System.Drawing.Color.Transparent;
+            this.btnMonth.FlatAppearance.BorderSize = 0;
+            this.btnMonth.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnMonth.ImageLocation = RibbonMenuButton.RibbonImageLocation.Top;
+            this.btnMonth.ImageOffset = 0;
+            this.btnMonth.IsPressed = false;
+            this.btnMonth.KeepPress = false;
+            this.btnMonth.Location = new System.Drawing.Point(48, 8);
+            this.btnMonth.MaxImageSize = new System.Drawing.Point(0, 0);
+            this.btnMonth.MenuPos = new System.Drawing.Point(0, 0);
+            this.btnMonth.Name = "btnMonth";
+            this.btnMonth.OnColor = System.Drawing.Color.FromArgb(255, 214, 78);
+            this.btnMonth.OnStrokeColor = System.Drawing.Color.FromArgb(196, 177, 118);
+            this.btnMonth.PressColor = System.Drawing.Color.FromArgb(255, 128, 0);
+            this.btnMonth.PressStrokeColor = System.Drawing.Color.FromArgb(128, 64, 0);
+            this.btnMonth.Radius = 6;
+            this.btnMonth.Size = new System.Drawing.Size(70, 16);
+            this.btnMonth.SplitButton = false;
+            this.btnMonth.SplitDistance = 0;
+            this.btnMonth.TabIndex = 3;
+            this.btnMonth.Text = "Year";
+            this.btnMonth.Title = "";
+            this.btnMonth.UseVisualStyleBackColor = true;
+            this.btnMonth.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnMonth_MouseClick);
             // 
             // btnForward
             // 
@@ -561,7 +561,7 @@ namespace valbeDor.UI.Controls.Pickers
         private RibbonMenuButton btnWeek5;
         private RibbonMenuButton btnWeek4;
         private Panel pnlWeek;
-        private RibbonMenuButton btnYear;
+        private RibbonMenuButton btnMonth;
         private RibbonMenuButton btnForward;
         private RibbonMenuButton btnBack;
         private RibbonMenuButton btnWeek6;
