@@ -65,7 +65,7 @@ namespace valbeDor.UI.Controls.Pickers
 
             // Hide the leftover buttons so they don't keep weeks from the previous month. A
             // five-week month hides only the sixth.
-            for (int i = (endWeek - startWeek) + 1; i < 6; i++)
+            for (int i = (endWeek - startWeek) + 1; i < _buttons.Length; i++)
             {
                 RibbonMenuButton btn = _buttons[i];
                 btn.Visible = false;
