@@ -68,12 +68,12 @@ namespace valbeDor.UI.Presenters
                     TaskExporter.ToExcel(_report.Type, _report.Name, _report.Source);
                     break;
                 case ExportToEnum.HTML:
-                    TaskExporter.SaveAndOpen(_report.Name, "html", _report.Content);
+                    TaskExporter.SaveAndOpen(_report.Name, ReportConstants.HTML_EXTENSION, _report.Content);
                     break;
                 case ExportToEnum.XML:
                     // XML exports the report's source data, while HTML exports the rendered
                     // content.
-                    TaskExporter.SaveAndOpen(_report.Name, "xml", _report.Source.CreateNavigator().OuterXml);
+                    TaskExporter.SaveAndOpen(_report.Name, ReportConstants.XML_EXTENSION, _report.Source.CreateNavigator().OuterXml);
                     break;
             }
         }
@@ -97,7 +97,7 @@ namespace valbeDor.UI.Presenters
             foreach (var cc in ccs)
                 mapi.AddRecipientCC(cc);
 
-            var fn = TaskExporter.Save(_report.Name, "html", _report.Content);
+            var fn = TaskExporter.Save(_report.Name, ReportConstants.HTML_EXTENSION, _report.Content);
             // No mail dialog opens when saving yields no file name.
             if (String.IsNullOrEmpty(fn)) return;
 
